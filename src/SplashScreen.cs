@@ -17,7 +17,7 @@ public class SplashScreen : Form
         FormBorderStyle = FormBorderStyle.FixedSingle;
         MaximizeBox = false;
         MinimizeBox = false;
-        ClientSize = new Size(300, 100);
+        ClientSize = new Size(300, 110);
         this.message1.Text = message1;
         this.message2.Text = message2;
         foreach (Label label in new[] { this.message2, this.message1 })

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -57,7 +56,7 @@ public class ByteEditorTests
 
                 Reflect.Set(form, "dispTypeRx", 2);
                 Reflect.Set(form, "tfRepeat", true);
-                Task stop = Task.Run(() =>
+                Thread stop = new Thread(() =>
                 {
                     Stopwatch watch = Stopwatch.StartNew();
                     while (Reflect.Get<int>(form, "rxCount") < 5 && watch.ElapsedMilliseconds < 5000)
@@ -66,8 +65,9 @@ public class ByteEditorTests
                     }
                     Reflect.Set(form, "tfRepeat", false);
                 });
+                stop.Start();
                 Reflect.Call(form, "PackageRead");
-                stop.Wait();
+                stop.Join();
                 Assert.Null(Reflect.Get<byte[]>(form, "txbyte"));
                 Assert.Equal(5, Reflect.Get<int>(form, "rxCount"));
                 Assert.Equal("ABC\r\n", Reflect.Get<StringBuilder>(form, "rxSB").ToString());
