@@ -30,7 +30,7 @@ public class AboutDialog : Form
         message.Size = new Size(330, 110);
         link.Location = new Point(15, 130);
         link.Size = new Size(330, 20);
-        link.LinkClicked += new LinkLabelLinkClickedEventHandler(link_LinkClicked);
+        link.LinkClicked += new LinkLabelLinkClickedEventHandler(OpenLink);
         Button ok = new Button();
         ok.Text = "OK";
         ok.DialogResult = DialogResult.OK;
@@ -63,13 +63,14 @@ public class AboutDialog : Form
     }
 
     /// <summary>
-    /// Any failure to start the browser is ignored, as for the Home page item.
+    /// Opens the link's text; any failure to start the browser is ignored, as for the Home page
+    /// item.
     /// </summary>
-    private void link_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+    internal static void OpenLink(object sender, LinkLabelLinkClickedEventArgs e)
     {
         try
         {
-            System.Diagnostics.Process.Start(link.Text);
+            System.Diagnostics.Process.Start(((LinkLabel)sender).Text);
         }
         catch
         {

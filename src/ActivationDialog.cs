@@ -56,7 +56,7 @@ public class ActivationDialog : Form
         link.Text = url;
         link.Location = new Point(15, 105);
         link.Size = new Size(370, 20);
-        link.LinkClicked += new LinkLabelLinkClickedEventHandler(link_LinkClicked);
+        link.LinkClicked += new LinkLabelLinkClickedEventHandler(AboutDialog.OpenLink);
         ok.Text = "OK";
         ok.Location = new Point(220, 150);
         ok.Click += new EventHandler(ok_Click);
@@ -113,17 +113,6 @@ public class ActivationDialog : Form
         else
         {
             status.Text = "ライセンスキーが正しくありません。";
-        }
-    }
-
-    private void link_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-    {
-        try
-        {
-            System.Diagnostics.Process.Start(((LinkLabel)sender).Text);
-        }
-        catch
-        {
         }
     }
 }

@@ -14,6 +14,4 @@ socat pty,raw,echo=0,link=COM1 exec:cat &
 socat_pid=$!
 trap 'kill $socat_pid 2>/dev/null' EXIT
 for _ in $(seq 50); do [ -e COM1 ] && break; sleep 0.1; done
-status=0
-LD_PRELOAD="$stubs/modemlines.so" "$@" || status=$?
-exit $status
+LD_PRELOAD="$stubs/modemlines.so" "$@"
