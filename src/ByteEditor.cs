@@ -40,9 +40,12 @@ public sealed class ByteEditor : Form
     private bool tfEditRx;
 
     /// <summary>
-    /// Bytes waiting for PackageRead to send; null when none are queued.
+    /// Bytes waiting for PackageRead to send; null when none are queued. Taken and queued under
+    /// txLock, because PackageRead may run on runThread.
     /// </summary>
     private byte[] txbyte;
+
+    private readonly object txLock = new object();
 
     private bool tfDisplayRx;
 
@@ -433,12 +436,17 @@ public sealed class ByteEditor : Form
             // When this loop runs on the UI thread, DoEvents is the only way clicks get handled.
             // Unchecking chkOpen runs inside this call, sets tfRepeat to false, and ends the loop.
             Application.DoEvents();
-            // txbyte is the queue from btnSendData_Click. It is sent whole and then cleared. The 1
-            // ms sleep applies only to passes with nothing queued.
+            // txbyte is the queue from btnSendData_Click. It is taken whole and cleared, then sent.
+            // The 1 ms sleep applies only to passes with nothing queued.
             if (txbyte != null)
             {
-                comm.Send(txbyte);
-                txbyte = null;
+                byte[] queued;
+                lock (txLock)
+                {
+                    queued = txbyte;
+                    txbyte = null;
+                }
+                comm.Send(queued);
             }
             else
             {
@@ -453,7 +461,10 @@ public sealed class ByteEditor : Form
                 {
                     LtochSetText3(txbRecvText, text);
                 }
-                rxSB.Append(text);
+                lock (rxSB)
+                {
+                    rxSB.Append(text);
+                }
                 // Marks received text as changed so cmbTextCodeRx_Enter re-parses it before the
                 // display type changes.
                 tfEditRx = true;
@@ -1107,7 +1118,8 @@ public sealed class ByteEditor : Form
 
     /// <summary>
     /// Re-parses the text box first, so the file holds the bytes the text shows. An existing file
-    /// is truncated; if it cannot be opened, a message is shown and nothing is written.
+    /// is truncated; if the file cannot be opened or created, a message is shown and nothing is
+    /// written.
     /// </summary>
     private void saveTxToolStripMenuItem_Click(object sender, EventArgs e)
     {
@@ -1119,22 +1131,22 @@ public sealed class ByteEditor : Form
         {
             Cursor.Current = Cursors.WaitCursor;
             FileStream fileStream;
-            if (File.Exists(upsaveFileName))
+            try
             {
-                try
+                if (File.Exists(upsaveFileName))
                 {
                     fileStream = new FileStream(upsaveFileName, FileMode.Create, FileAccess.Write);
                 }
-                catch
+                else
                 {
-                    string text = StringDecoder.Decode(-492251657);
-                    MessageBox.Show(text, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
+                    fileStream = new FileStream(upsaveFileName, FileMode.CreateNew, FileAccess.Write);
                 }
             }
-            else
+            catch
             {
-                fileStream = new FileStream(upsaveFileName, FileMode.CreateNew, FileAccess.Write);
+                string text = StringDecoder.Decode(-492251657);
+                MessageBox.Show(text, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
             }
             BinaryWriter binaryWriter = new BinaryWriter(fileStream);
             if (dataTx != null)
@@ -1161,22 +1173,22 @@ public sealed class ByteEditor : Form
         {
             Cursor.Current = Cursors.WaitCursor;
             FileStream fileStream;
-            if (File.Exists(upsaveFileName))
+            try
             {
-                try
+                if (File.Exists(upsaveFileName))
                 {
                     fileStream = new FileStream(upsaveFileName, FileMode.Create, FileAccess.Write);
                 }
-                catch
+                else
                 {
-                    string text = StringDecoder.Decode(-492251657);
-                    MessageBox.Show(text, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
+                    fileStream = new FileStream(upsaveFileName, FileMode.CreateNew, FileAccess.Write);
                 }
             }
-            else
+            catch
             {
-                fileStream = new FileStream(upsaveFileName, FileMode.CreateNew, FileAccess.Write);
+                string text = StringDecoder.Decode(-492251657);
+                MessageBox.Show(text, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
             }
             BinaryWriter binaryWriter = new BinaryWriter(fileStream);
             if (data != null)
@@ -1299,7 +1311,10 @@ public sealed class ByteEditor : Form
         data = null;
         rxCount = 0;
         txbRecvText.Clear();
-        rxSB.Length = 0;
+        lock (rxSB)
+        {
+            rxSB.Length = 0;
+        }
         comm.ClearRxBuffer();
         ShowRxTxData();
         Cursor.Current = Cursors.Default;
@@ -1346,15 +1361,18 @@ public sealed class ByteEditor : Form
         }
         // If the loop has not yet sent an earlier message, this one is appended behind it so
         // neither is lost.
-        if (txbyte == null)
+        lock (txLock)
         {
-            txbyte = array;
-        }
-        else
-        {
-            int num2 = LengthStr(txbyte);
-            txbyte = ByteCopy(txbyte, num2 + LengthStr(array));
-            array.CopyTo(txbyte, num2);
+            if (txbyte == null)
+            {
+                txbyte = array;
+            }
+            else
+            {
+                int num2 = LengthStr(txbyte);
+                txbyte = ByteCopy(txbyte, num2 + LengthStr(array));
+                array.CopyTo(txbyte, num2);
+            }
         }
     }
 
@@ -1363,7 +1381,10 @@ public sealed class ByteEditor : Form
     /// </summary>
     private void btnRefreshRx_Click(object sender, EventArgs e)
     {
-        txbRecvText.Text = rxSB.ToString();
+        lock (rxSB)
+        {
+            txbRecvText.Text = rxSB.ToString();
+        }
     }
 
     private void chkDisplayRx_CheckedChanged(object sender, EventArgs e)
@@ -1379,7 +1400,10 @@ public sealed class ByteEditor : Form
         // The read loop reads tfDisplayRx rather than the checkbox. Turning display on or off
         // reloads the box from rxSB.
         tfDisplayRx = chkDisplayRx.Checked;
-        txbRecvText.Text = rxSB.ToString();
+        lock (rxSB)
+        {
+            txbRecvText.Text = rxSB.ToString();
+        }
         OnOffDisplay();
     }
 

@@ -79,6 +79,46 @@ public class ByteEditorTests
         }
     }
 
+    [Fact]
+    public void SendsQueuedWhileTheRunThreadSendsAreEachEchoedOnce()
+    {
+        using (ByteEditor form = new ByteEditor())
+        {
+            Reflect.Call(form, "InitDisplay");
+            InitText(form);
+            PortSender comm = Reflect.Get<PortSender>(form, "comm");
+            comm.SetPortNo(1);
+            Assert.True(comm.OpenPort());
+            try
+            {
+                Reflect.Set(form, "dataTx", Encoding.ASCII.GetBytes("A"));
+                Combo(form, "cmbTerminator").SelectedIndex = 0;
+                Reflect.Set(form, "dispTypeRx", 2);
+                Reflect.Set(form, "tfRepeat", true);
+                Thread runThread = new Thread(() => Reflect.Call(form, "PackageRead"));
+                runThread.Start();
+                for (int i = 0; i < 2000; i++)
+                {
+                    Reflect.Call(form, "btnSendData_Click", null, EventArgs.Empty);
+                }
+                Stopwatch watch = Stopwatch.StartNew();
+                while (Reflect.Get<int>(form, "rxCount") < 2000 && watch.ElapsedMilliseconds < 5000)
+                {
+                    Thread.Sleep(10);
+                }
+                Thread.Sleep(200);
+                Reflect.Set(form, "tfRepeat", false);
+                runThread.Join();
+                Assert.Equal(new string('A', Reflect.Get<int>(form, "rxCount")), Reflect.Get<StringBuilder>(form, "rxSB").ToString());
+                Assert.Equal(2000, Reflect.Get<int>(form, "rxCount"));
+            }
+            finally
+            {
+                comm.ClosePort();
+            }
+        }
+    }
+
     [Theory]
     [InlineData(3, new byte[] { 0xC1, 0x81, 0xF1 })]
     [InlineData(4, new byte[] { 0xC1, 0x62, 0xF1 })]
