@@ -37,8 +37,10 @@ public class ByteEditorTests
         }
     }
 
-    [Fact]
-    public void SendQueuesTheDataWithItsTerminatorAndPackageReadTakesInTheEcho()
+    /// <summary>
+    /// Runs test on a form whose port is the loopback COM1, opened as chkOpen opens it.
+    /// </summary>
+    private static void WithOpenPort(Action<ByteEditor> test)
     {
         using (ByteEditor form = new ByteEditor())
         {
@@ -49,28 +51,8 @@ public class ByteEditorTests
             Assert.True(comm.OpenPort());
             try
             {
-                Reflect.Set(form, "dataTx", Encoding.ASCII.GetBytes("ABC"));
-                Combo(form, "cmbTerminator").SelectedIndex = 3;
-                Reflect.Call(form, "btnSendData_Click", null, EventArgs.Empty);
-                Assert.Equal(Encoding.ASCII.GetBytes("ABC\r\n"), Reflect.Get<byte[]>(form, "txbyte"));
-
                 Reflect.Set(form, "dispTypeRx", 2);
-                Reflect.Set(form, "tfRepeat", true);
-                Thread stop = new Thread(() =>
-                {
-                    Stopwatch watch = Stopwatch.StartNew();
-                    while (Reflect.Get<int>(form, "rxCount") < 5 && watch.ElapsedMilliseconds < 5000)
-                    {
-                        Thread.Sleep(10);
-                    }
-                    Reflect.Set(form, "tfRepeat", false);
-                });
-                stop.Start();
-                Reflect.Call(form, "PackageRead");
-                stop.Join();
-                Assert.Null(Reflect.Get<byte[]>(form, "txbyte"));
-                Assert.Equal(5, Reflect.Get<int>(form, "rxCount"));
-                Assert.Equal("ABC\r\n", Reflect.Get<StringBuilder>(form, "rxSB").ToString());
+                test(form);
             }
             finally
             {
@@ -79,44 +61,64 @@ public class ByteEditorTests
         }
     }
 
+    /// <summary>
+    /// Waits up to 5 seconds for count bytes to be received.
+    /// </summary>
+    private static void WaitForRx(ByteEditor form, int count)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (Reflect.Get<int>(form, "rxCount") < count && watch.ElapsedMilliseconds < 5000)
+        {
+            Thread.Sleep(10);
+        }
+    }
+
+    [Fact]
+    public void SendQueuesTheDataWithItsTerminatorAndPackageReadTakesInTheEcho()
+    {
+        WithOpenPort(form =>
+        {
+            Reflect.Set(form, "dataTx", Encoding.ASCII.GetBytes("ABC"));
+            Combo(form, "cmbTerminator").SelectedIndex = 3;
+            Reflect.Call(form, "btnSendData_Click", null, EventArgs.Empty);
+            Assert.Equal(Encoding.ASCII.GetBytes("ABC\r\n"), Reflect.Get<byte[]>(form, "txbyte"));
+
+            Reflect.Set(form, "tfRepeat", true);
+            Thread stop = new Thread(() =>
+            {
+                WaitForRx(form, 5);
+                Reflect.Set(form, "tfRepeat", false);
+            });
+            stop.Start();
+            Reflect.Call(form, "PackageRead");
+            stop.Join();
+            Assert.Null(Reflect.Get<byte[]>(form, "txbyte"));
+            Assert.Equal(5, Reflect.Get<int>(form, "rxCount"));
+            Assert.Equal("ABC\r\n", Reflect.Get<StringBuilder>(form, "rxSB").ToString());
+        });
+    }
+
     [Fact]
     public void SendsQueuedWhileTheRunThreadSendsAreEachEchoedOnce()
     {
-        using (ByteEditor form = new ByteEditor())
+        WithOpenPort(form =>
         {
-            Reflect.Call(form, "InitDisplay");
-            InitText(form);
-            PortSender comm = Reflect.Get<PortSender>(form, "comm");
-            comm.SetPortNo(1);
-            Assert.True(comm.OpenPort());
-            try
+            Reflect.Set(form, "dataTx", Encoding.ASCII.GetBytes("A"));
+            Combo(form, "cmbTerminator").SelectedIndex = 0;
+            Reflect.Set(form, "tfRepeat", true);
+            Thread runThread = new Thread(() => Reflect.Call(form, "PackageRead"));
+            runThread.Start();
+            for (int i = 0; i < 2000; i++)
             {
-                Reflect.Set(form, "dataTx", Encoding.ASCII.GetBytes("A"));
-                Combo(form, "cmbTerminator").SelectedIndex = 0;
-                Reflect.Set(form, "dispTypeRx", 2);
-                Reflect.Set(form, "tfRepeat", true);
-                Thread runThread = new Thread(() => Reflect.Call(form, "PackageRead"));
-                runThread.Start();
-                for (int i = 0; i < 2000; i++)
-                {
-                    Reflect.Call(form, "btnSendData_Click", null, EventArgs.Empty);
-                }
-                Stopwatch watch = Stopwatch.StartNew();
-                while (Reflect.Get<int>(form, "rxCount") < 2000 && watch.ElapsedMilliseconds < 5000)
-                {
-                    Thread.Sleep(10);
-                }
-                Thread.Sleep(200);
-                Reflect.Set(form, "tfRepeat", false);
-                runThread.Join();
-                Assert.Equal(new string('A', Reflect.Get<int>(form, "rxCount")), Reflect.Get<StringBuilder>(form, "rxSB").ToString());
-                Assert.Equal(2000, Reflect.Get<int>(form, "rxCount"));
+                Reflect.Call(form, "btnSendData_Click", null, EventArgs.Empty);
             }
-            finally
-            {
-                comm.ClosePort();
-            }
-        }
+            WaitForRx(form, 2000);
+            Thread.Sleep(200);
+            Reflect.Set(form, "tfRepeat", false);
+            runThread.Join();
+            Assert.Equal(new string('A', Reflect.Get<int>(form, "rxCount")), Reflect.Get<StringBuilder>(form, "rxSB").ToString());
+            Assert.Equal(2000, Reflect.Get<int>(form, "rxCount"));
+        });
     }
 
     [Theory]
