@@ -455,11 +455,11 @@ public sealed class ByteEditor : Form
             if (0 < comm.GetRxCount() && tfRepeat)
             {
                 byte[] received = comm.Receive();
-                // flg is true so the hex or decimal line wrap carries on from rxSB.
-                string text = LtochStr(received, dispTypeRx, flg: true);
+                // continueRx is true so the hex or decimal line wrap carries on from rxSB.
+                string text = LtochStr(received, dispTypeRx, continueRx: true);
                 if (tfDisplayRx)
                 {
-                    LtochSetText3(txbRecvText, text);
+                    LtochAppendText(txbRecvText, text);
                 }
                 lock (rxSB)
                 {
@@ -692,7 +692,7 @@ public sealed class ByteEditor : Form
     /// Formats bytes for a text box using the lookup tables filled by InitstrDecHex. Null or empty
     /// data returns an empty string before any table is read. Text types 2 to 4 add no line breaks.
     /// </summary>
-    private string LtochStr(byte[] data, int dispType, bool flg)
+    private string LtochStr(byte[] data, int dispType, bool continueRx)
     {
         int num = LengthStr(data);
         if (num == 0)
@@ -706,7 +706,7 @@ public sealed class ByteEditor : Form
         {
             case 0:
                 {
-                    if (flg)
+                    if (continueRx)
                     {
                         // Take the current column from the text already received, so a new chunk
                         // continues the previous line instead of starting a fresh one. Starting at
@@ -728,7 +728,7 @@ public sealed class ByteEditor : Form
                 }
             case 1:
                 {
-                    if (flg)
+                    if (continueRx)
                     {
                         num2 = rxSB.Length % 50;
                     }
@@ -898,11 +898,11 @@ public sealed class ByteEditor : Form
     /// <summary>
     /// AppendText adds received text at the end instead of replacing the whole box.
     /// </summary>
-    private void LtochSetText3(TextBox t, string str)
+    private void LtochAppendText(TextBox t, string str)
     {
         if (t.InvokeRequired)
         {
-            TextBoxAppender d = LtochSetText3;
+            TextBoxAppender d = LtochAppendText;
             Invoke(d, t, str);
         }
         else
@@ -1080,7 +1080,7 @@ public sealed class ByteEditor : Form
             dataTx = array;
             txCount = LengthStr(array);
             txbSendData.Clear();
-            txbSendData.Text = LtochStr(dataTx, cmbTextCodeTx.SelectedIndex, flg: false);
+            txbSendData.Text = LtochStr(dataTx, cmbTextCodeTx.SelectedIndex, continueRx: false);
             ShowRxTxData();
             Cursor.Current = Cursors.Default;
         }
@@ -1108,7 +1108,7 @@ public sealed class ByteEditor : Form
             data = array;
             rxCount = LengthStr(array);
             txbRecvText.Clear();
-            txbRecvText.Text = LtochStr(data, cmbTextCodeRx.SelectedIndex, flg: false);
+            txbRecvText.Text = LtochStr(data, cmbTextCodeRx.SelectedIndex, continueRx: false);
             rxSB.Length = 0;
             rxSB.Append(txbRecvText.Text);
             ShowRxTxData();
@@ -1267,7 +1267,7 @@ public sealed class ByteEditor : Form
         dataTx = LtoByte(txbSendData.Text, cmbTextCodeTx.SelectedIndex);
         txCount = LengthStr(dataTx);
         txbSendData.Clear();
-        txbSendData.Text = LtochStr(dataTx, cmbTextCodeTx.SelectedIndex, flg: false);
+        txbSendData.Text = LtochStr(dataTx, cmbTextCodeTx.SelectedIndex, continueRx: false);
         txbSendData.SelectionStart = 0;
         txbSendData.SelectionLength = 0;
         ShowRxTxData();
@@ -1281,7 +1281,7 @@ public sealed class ByteEditor : Form
         data = LtoByte(txbRecvText.Text, cmbTextCodeRx.SelectedIndex);
         rxCount = LengthStr(data);
         txbRecvText.Clear();
-        txbRecvText.Text = LtochStr(data, cmbTextCodeRx.SelectedIndex, flg: false);
+        txbRecvText.Text = LtochStr(data, cmbTextCodeRx.SelectedIndex, continueRx: false);
         txbRecvText.SelectionStart = 0;
         txbRecvText.SelectionLength = 0;
         // rxSB must match the shown text, because live display and Refresh rebuild the box from
@@ -1596,7 +1596,7 @@ public sealed class ByteEditor : Form
         Cursor.Current = Cursors.WaitCursor;
         dispTypeTx = cmbTextCodeTx.SelectedIndex;
         txbSendData.Clear();
-        txbSendData.Text = LtochStr(dataTx, dispTypeTx, flg: false);
+        txbSendData.Text = LtochStr(dataTx, dispTypeTx, continueRx: false);
         Cursor.Current = Cursors.Default;
     }
 
@@ -1620,7 +1620,7 @@ public sealed class ByteEditor : Form
         Cursor.Current = Cursors.WaitCursor;
         dispTypeRx = cmbTextCodeRx.SelectedIndex;
         txbRecvText.Clear();
-        txbRecvText.Text = LtochStr(data, dispTypeRx, flg: false);
+        txbRecvText.Text = LtochStr(data, dispTypeRx, continueRx: false);
         rxSB.Length = 0;
         rxSB.Append(txbRecvText.Text);
         Cursor.Current = Cursors.Default;
