@@ -425,12 +425,12 @@ public sealed class ByteEditor : Form
 
     private void PackageRead()
     {
-        byte[] array = new byte[1];
+        byte[] repeatByte = new byte[1];
         // Ticks per character at the open baud rate: 10,000,000 ticks per second divided by the
         // baud rate gives ticks per bit, times 10 bits per character. At 9600 baud, 10000000 /
         // 9600 = 1041 after integer division, times 10 = 10410 ticks, about 1.04 ms. GetBaudRate
         // must not be zero here.
-        int num = (int)(10000000L / comm.GetBaudRate()) * 10;
+        int ticksPerChar = (int)(TimeSpan.TicksPerSecond / comm.GetBaudRate()) * 10;
         while (tfRepeat)
         {
             // When this loop runs on the UI thread, DoEvents is the only way clicks get handled.
@@ -508,15 +508,15 @@ public sealed class ByteEditor : Form
                         }
                         break;
                 }
-                // Byte n of a repeat run is sent no earlier than n * num + 1 ticks after
+                // Byte n of a repeat run is sent no earlier than n * ticksPerChar + 1 ticks after
                 // dwTimeRepet, so output never runs faster than one byte per character time. At
                 // 9600 baud the third byte (cntRepIntr = 2) waits until 20821 ticks have passed.
                 // The schedule is cumulative: if the condition held back sending, the overdue
                 // bytes go out one per loop pass until the schedule is caught up.
-                if (send && (long)num * cntRepIntr + 1 <= DateTime.Now.Ticks - dwTimeRepet && tfRepeat)
+                if (send && (long)ticksPerChar * cntRepIntr + 1 <= DateTime.Now.Ticks - dwTimeRepet && tfRepeat)
                 {
-                    array[0] = txIntrNext;
-                    comm.Send(array);
+                    repeatByte[0] = txIntrNext;
+                    comm.Send(repeatByte);
                     cntRepIntr++;
                     // Step only while below the stop value, so a stop of 255 never overflows the
                     // byte. Start 0x30 and stop 0x32 send 30, 31, 32, 30, 31 and so on. Start <=
