@@ -380,7 +380,7 @@ public sealed class ByteEditor : Form
     /// </summary>
     private void OnOffDisplay()
     {
-        bool flag = 0 < cmbPortList.SelectedIndex;
+        bool portSelected = 0 < cmbPortList.SelectedIndex;
         string model = AppInfo.Model;
         if (model == StringDecoder.Decode(-492249988))
         {
@@ -389,7 +389,7 @@ public sealed class ByteEditor : Form
             saveTxToolStripMenuItem.Enabled = !tfRepeat;
             saveRxToolStripMenuItem.Enabled = !tfRepeat;
         }
-        chkOpen.Enabled = flag;
+        chkOpen.Enabled = portSelected;
         cmbPortList.Enabled = !tfRepeat;
         if (model == StringDecoder.Decode(-492250373) || model == StringDecoder.Decode(-492249988))
         {
@@ -406,8 +406,8 @@ public sealed class ByteEditor : Form
         }
         if (model == StringDecoder.Decode(-492250373) || model == StringDecoder.Decode(-492249988))
         {
-            chkRts.Enabled = flag;
-            chkDtr.Enabled = flag;
+            chkRts.Enabled = portSelected;
+            chkDtr.Enabled = portSelected;
         }
         btnSendData.Enabled = tfRepeat;
         cmbTextCodeRx.Enabled = !tfRepeat;
@@ -415,10 +415,10 @@ public sealed class ByteEditor : Form
         btnRefreshRx.Enabled = !chkDisplayRx.Checked;
         if (model == StringDecoder.Decode(-492249988))
         {
-            bool @checked = chkRepeatTx.Checked;
-            cmbRepStart.Enabled = !@checked;
-            cmbRepStop.Enabled = !@checked;
-            cmbRepCondition.Enabled = !@checked;
+            bool repeating = chkRepeatTx.Checked;
+            cmbRepStart.Enabled = !repeating;
+            cmbRepStop.Enabled = !repeating;
+            cmbRepCondition.Enabled = !repeating;
             chkRepeatTx.Enabled = tfRepeat;
         }
     }
@@ -562,16 +562,16 @@ public sealed class ByteEditor : Form
                     {
                     }
                     line = line.Trim();
-                    string[] array2 = line.Split(' ');
-                    int num5 = LengthStr(array2);
-                    array = new byte[num5];
-                    for (int i = 0; i < num5; i++)
+                    string[] tokens = line.Split(' ');
+                    int count = LengthStr(tokens);
+                    array = new byte[count];
+                    for (int i = 0; i < count; i++)
                     {
                         try
                         {
                             // Convert.ToByte throws for text outside 00 to FF, such as "100"; the
                             // catch stores 0 instead.
-                            array[i] = Convert.ToByte(array2[i], 16);
+                            array[i] = Convert.ToByte(tokens[i], 16);
                         }
                         catch
                         {
@@ -591,15 +591,15 @@ public sealed class ByteEditor : Form
                     for (; 0 < line.IndexOf(StringDecoder.Decode(-492251055)); line = line.Replace(StringDecoder.Decode(-492251055), StringDecoder.Decode(-492251047)))
                     {
                     }
-                    string[] array2 = line.Split(' ');
-                    int num4 = LengthStr(array2);
-                    array = new byte[num4];
-                    for (int j = 0; j < num4; j++)
+                    string[] tokens = line.Split(' ');
+                    int count = LengthStr(tokens);
+                    array = new byte[count];
+                    for (int j = 0; j < count; j++)
                     {
                         try
                         {
                             // The same applies in base 10: "300" overflows and is stored as 0.
-                            array[j] = Convert.ToByte(array2[j], 10);
+                            array[j] = Convert.ToByte(tokens[j], 10);
                         }
                         catch
                         {
@@ -614,15 +614,15 @@ public sealed class ByteEditor : Form
                     {
                         return null;
                     }
-                    int num = line.Length;
-                    array = new byte[num];
-                    for (int j = 0; j < num; j++)
+                    int count = line.Length;
+                    array = new byte[count];
+                    for (int j = 0; j < count; j++)
                     {
-                        string text2 = line.Substring(j, 1);
+                        string character = line.Substring(j, 1);
                         // addGraphicChar is U+0080, the character shown for byte 0 and for bytes
                         // 128 to 255, so reading it back gives 0. Those high bytes do not survive
                         // a trip through text view.
-                        if (text2 == addGraphicChar)
+                        if (character == addGraphicChar)
                         {
                             array[j] = 0;
                         }
@@ -630,7 +630,7 @@ public sealed class ByteEditor : Form
                         {
                             // Encoding.ASCII turns any non-ASCII character into 0x3F, so typed
                             // characters outside 1 to 127 are sent as that byte.
-                            byte[] bytes = Encoding.ASCII.GetBytes(text2);
+                            byte[] bytes = Encoding.ASCII.GetBytes(character);
                             array[j] = bytes[0];
                         }
                     }
@@ -642,18 +642,18 @@ public sealed class ByteEditor : Form
                     {
                         return null;
                     }
-                    int num2 = line.Length;
-                    array = new byte[num2];
-                    for (int j = 0; j < num2; j++)
+                    int count = line.Length;
+                    array = new byte[count];
+                    for (int j = 0; j < count; j++)
                     {
-                        string text2 = line.Substring(j, 1);
-                        if (text2 == addGraphicChar)
+                        string character = line.Substring(j, 1);
+                        if (character == addGraphicChar)
                         {
                             array[j] = 0;
                         }
                         else
                         {
-                            byte[] bytes = Encoding.ASCII.GetBytes(text2);
+                            byte[] bytes = Encoding.ASCII.GetBytes(character);
                             // Type 3 bytes pass through codec.EncodeA. LtochStr reads them back
                             // with codec.Decode in ModeA. Type 4 uses EncodeB and ModeB.
                             array[j] = codec.EncodeA(bytes[0], CipherMode.Default);
@@ -667,18 +667,18 @@ public sealed class ByteEditor : Form
                     {
                         return null;
                     }
-                    int num3 = line.Length;
-                    array = new byte[num3];
-                    for (int j = 0; j < num3; j++)
+                    int count = line.Length;
+                    array = new byte[count];
+                    for (int j = 0; j < count; j++)
                     {
-                        string text2 = line.Substring(j, 1);
-                        if (text2 == addGraphicChar)
+                        string character = line.Substring(j, 1);
+                        if (character == addGraphicChar)
                         {
                             array[j] = 0;
                         }
                         else
                         {
-                            byte[] bytes = Encoding.ASCII.GetBytes(text2);
+                            byte[] bytes = Encoding.ASCII.GetBytes(character);
                             array[j] = codec.EncodeB(bytes[0], CipherMode.Default);
                         }
                     }
@@ -694,14 +694,13 @@ public sealed class ByteEditor : Form
     /// </summary>
     private string LtochStr(byte[] data, int dispType, bool continueRx)
     {
-        int num = LengthStr(data);
-        if (num == 0)
+        int count = LengthStr(data);
+        if (count == 0)
         {
             return string.Empty;
         }
         StringBuilder stringBuilder = new StringBuilder();
-        byte[] array = new byte[1];
-        int num2 = 0;
+        int column = 0;
         switch (dispType)
         {
             case 0:
@@ -712,16 +711,16 @@ public sealed class ByteEditor : Form
                         // continues the previous line instead of starting a fresh one. Starting at
                         // column 0, 20 hex bytes put 16 entries (48 columns) on the first line,
                         // then a break, then 4 more.
-                        num2 = rxSB.Length % 50;
+                        column = rxSB.Length % 50;
                     }
-                    for (int j = 0; j < num; j++)
+                    for (int j = 0; j < count; j++)
                     {
                         stringBuilder.Append(strHex256[data[j]] + StringDecoder.Decode(-492251047));
-                        num2 += 3;
-                        if (48 <= num2)
+                        column += 3;
+                        if (48 <= column)
                         {
                             stringBuilder.Append(StringDecoder.Decode(-492251070));
-                            num2 = 0;
+                            column = 0;
                         }
                     }
                     break;
@@ -730,25 +729,25 @@ public sealed class ByteEditor : Form
                 {
                     if (continueRx)
                     {
-                        num2 = rxSB.Length % 50;
+                        column = rxSB.Length % 50;
                     }
-                    for (int j = 0; j < num; j++)
+                    for (int j = 0; j < count; j++)
                     {
                         stringBuilder.Append(strDec256[data[j]] + StringDecoder.Decode(-492251047));
                         // Decimal entries are counted as 4 columns, so a line breaks after 12
                         // values. For hex it is 3 columns and 16 values.
-                        num2 += 4;
-                        if (48 <= num2)
+                        column += 4;
+                        if (48 <= column)
                         {
                             stringBuilder.Append(StringDecoder.Decode(-492251070));
-                            num2 = 0;
+                            column = 0;
                         }
                     }
                     break;
                 }
             case 2:
                 {
-                    for (int j = 0; j < num; j++)
+                    for (int j = 0; j < count; j++)
                     {
                         stringBuilder.Append(strAsc256[data[j]]);
                     }
@@ -756,19 +755,17 @@ public sealed class ByteEditor : Form
                 }
             case 3:
                 {
-                    for (int j = 0; j < num; j++)
+                    for (int j = 0; j < count; j++)
                     {
-                        array[0] = codec.Decode(data[j], CipherMode.ModeA);
-                        stringBuilder.Append(strAsc256[array[0]]);
+                        stringBuilder.Append(strAsc256[codec.Decode(data[j], CipherMode.ModeA)]);
                     }
                     break;
                 }
             case 4:
                 {
-                    for (int j = 0; j < num; j++)
+                    for (int j = 0; j < count; j++)
                     {
-                        array[0] = codec.Decode(data[j], CipherMode.ModeB);
-                        stringBuilder.Append(strAsc256[array[0]]);
+                        stringBuilder.Append(strAsc256[codec.Decode(data[j], CipherMode.ModeB)]);
                     }
                     break;
                 }
@@ -1332,26 +1329,26 @@ public sealed class ByteEditor : Form
             return;
         }
         byte[] array = dataTx;
-        int num = LengthStr(array);
+        int length = LengthStr(array);
         switch (cmbTerminator.SelectedIndex)
         {
             case 1:
                 {
-                    array = ByteCopy(array, num + 1);
-                    array[num] = 13;
+                    array = ByteCopy(array, length + 1);
+                    array[length] = 13;
                     break;
                 }
             case 2:
                 {
-                    array = ByteCopy(array, num + 1);
-                    array[num] = 10;
+                    array = ByteCopy(array, length + 1);
+                    array[length] = 10;
                     break;
                 }
             case 3:
                 {
-                    array = ByteCopy(array, num + 2);
-                    array[num] = 13;
-                    array[num + 1] = 10;
+                    array = ByteCopy(array, length + 2);
+                    array[length] = 13;
+                    array[length + 1] = 10;
                     break;
                 }
             case 0:
@@ -1369,9 +1366,9 @@ public sealed class ByteEditor : Form
             }
             else
             {
-                int num2 = LengthStr(txbyte);
-                txbyte = ByteCopy(txbyte, num2 + LengthStr(array));
-                array.CopyTo(txbyte, num2);
+                int queuedLength = LengthStr(txbyte);
+                txbyte = ByteCopy(txbyte, queuedLength + LengthStr(array));
+                array.CopyTo(txbyte, queuedLength);
             }
         }
     }
@@ -1421,15 +1418,15 @@ public sealed class ByteEditor : Form
         {
             chkRepeatTx.Font = FontReg;
         }
-        byte b = (byte)cmbRepStart.SelectedIndex;
-        byte b2 = (byte)cmbRepStop.SelectedIndex;
+        byte start = (byte)cmbRepStart.SelectedIndex;
+        byte stop = (byte)cmbRepStop.SelectedIndex;
         if (chkRepeatTx.Checked)
         {
-            if (b <= b2)
+            if (start <= stop)
             {
-                txIntrStart = b;
-                txIntrStop = b2;
-                txIntrNext = b;
+                txIntrStart = start;
+                txIntrStop = stop;
+                txIntrNext = start;
                 dwTimeRepet = DateTime.Now.Ticks;
                 cntRepIntr = 0;
             }
