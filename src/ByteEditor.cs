@@ -1023,8 +1023,7 @@ public sealed class ByteEditor : Form
     {
         if (!tfNoConf)
         {
-            string text = StringDecoder.Decode(-492251442);
-            if (MessageBox.Show(text, StringDecoder.Decode(-492249090), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel)
+            if (MessageBox.Show(StringDecoder.Decode(-492251442), StringDecoder.Decode(-492249090), MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.Cancel)
             {
                 e.Cancel = true;
                 return;
@@ -1061,8 +1060,7 @@ public sealed class ByteEditor : Form
     /// </summary>
     private void openTxToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        string str = StringDecoder.Decode(-492251615);
-        string fileName = FileDialogs.OpenFile(StringDecoder.Decode(-492251722), string.Empty, string.Empty, str);
+        string fileName = FileDialogs.OpenFile(StringDecoder.Decode(-492251722), string.Empty, string.Empty, StringDecoder.Decode(-492251615));
         Update();
         if (fileName != string.Empty)
         {
@@ -1089,8 +1087,7 @@ public sealed class ByteEditor : Form
     /// </summary>
     private void openRxToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        string str = StringDecoder.Decode(-492251615);
-        string fileName = FileDialogs.OpenFile(StringDecoder.Decode(-492251751), string.Empty, string.Empty, str);
+        string fileName = FileDialogs.OpenFile(StringDecoder.Decode(-492251751), string.Empty, string.Empty, StringDecoder.Decode(-492251615));
         Update();
         if (fileName != string.Empty)
         {
@@ -1121,28 +1118,26 @@ public sealed class ByteEditor : Form
     private void saveTxToolStripMenuItem_Click(object sender, EventArgs e)
     {
         btnConvertTx_Click(null, null);
-        string str = StringDecoder.Decode(-492251615);
-        string upsaveFileName = FileDialogs.SaveFile(StringDecoder.Decode(-492251668), string.Empty, string.Empty, str);
+        string fileName = FileDialogs.SaveFile(StringDecoder.Decode(-492251668), string.Empty, string.Empty, StringDecoder.Decode(-492251615));
         Update();
-        if (upsaveFileName != string.Empty)
+        if (fileName != string.Empty)
         {
             Cursor.Current = Cursors.WaitCursor;
             FileStream fileStream;
             try
             {
-                if (File.Exists(upsaveFileName))
+                if (File.Exists(fileName))
                 {
-                    fileStream = new FileStream(upsaveFileName, FileMode.Create, FileAccess.Write);
+                    fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write);
                 }
                 else
                 {
-                    fileStream = new FileStream(upsaveFileName, FileMode.CreateNew, FileAccess.Write);
+                    fileStream = new FileStream(fileName, FileMode.CreateNew, FileAccess.Write);
                 }
             }
             catch
             {
-                string text = StringDecoder.Decode(-492251657);
-                MessageBox.Show(text, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(StringDecoder.Decode(-492251657), StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             BinaryWriter binaryWriter = new BinaryWriter(fileStream);
@@ -1154,8 +1149,7 @@ public sealed class ByteEditor : Form
             fileStream.Close();
             GC.Collect();
             Cursor.Current = Cursors.Default;
-            string text2 = StringDecoder.Decode(-492251842);
-            MessageBox.Show(text2, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(StringDecoder.Decode(-492251842), StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
 
@@ -1163,28 +1157,26 @@ public sealed class ByteEditor : Form
     {
         // The same applies to received data, and this also rebuilds rxSB.
         btnConvertRx_Click(null, null);
-        string str = StringDecoder.Decode(-492251615);
-        string upsaveFileName = FileDialogs.SaveFile(StringDecoder.Decode(-492251883), string.Empty, string.Empty, str);
+        string fileName = FileDialogs.SaveFile(StringDecoder.Decode(-492251883), string.Empty, string.Empty, StringDecoder.Decode(-492251615));
         Update();
-        if (upsaveFileName != string.Empty)
+        if (fileName != string.Empty)
         {
             Cursor.Current = Cursors.WaitCursor;
             FileStream fileStream;
             try
             {
-                if (File.Exists(upsaveFileName))
+                if (File.Exists(fileName))
                 {
-                    fileStream = new FileStream(upsaveFileName, FileMode.Create, FileAccess.Write);
+                    fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write);
                 }
                 else
                 {
-                    fileStream = new FileStream(upsaveFileName, FileMode.CreateNew, FileAccess.Write);
+                    fileStream = new FileStream(fileName, FileMode.CreateNew, FileAccess.Write);
                 }
             }
             catch
             {
-                string text = StringDecoder.Decode(-492251657);
-                MessageBox.Show(text, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(StringDecoder.Decode(-492251657), StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             BinaryWriter binaryWriter = new BinaryWriter(fileStream);
@@ -1196,8 +1188,7 @@ public sealed class ByteEditor : Form
             fileStream.Close();
             GC.Collect();
             Cursor.Current = Cursors.Default;
-            string text2 = StringDecoder.Decode(-492251784);
-            MessageBox.Show(text2, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(StringDecoder.Decode(-492251784), StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
 
@@ -1218,8 +1209,7 @@ public sealed class ByteEditor : Form
         }
         else
         {
-            string text2 = StringDecoder.Decode(-492251995);
-            MessageBox.Show(text2, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show(StringDecoder.Decode(-492251995), StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }
 
@@ -1239,8 +1229,7 @@ public sealed class ByteEditor : Form
 
     private void バージョンxxToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        string text = string.Empty;
-        text = text + StringDecoder.Decode(-492251922) + AppInfo.Model;
+        string text = StringDecoder.Decode(-492251922) + AppInfo.Model;
         text += StringDecoder.Decode(-492251070);
         text = text + StringDecoder.Decode(-492251919) + AppInfo.Version;
         text += StringDecoder.Decode(-492251070);
@@ -1432,8 +1421,7 @@ public sealed class ByteEditor : Form
             }
             else
             {
-                string text = StringDecoder.Decode(-492252044);
-                MessageBox.Show(text, StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(StringDecoder.Decode(-492252044), StringDecoder.Decode(-492249090), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // Unchecking here re-enters this handler, which leaves flg_repIntr false.
                 chkRepeatTx.Checked = false;
             }
@@ -1454,10 +1442,9 @@ public sealed class ByteEditor : Form
         }
         if (chkOpen.Checked)
         {
-            string text = cmbPortList.Text;
             // Takes the number after the first three characters of the list entry. InitDisplay
             // builds each entry as a prefix plus the port number.
-            comm.SetPortNo(int.Parse(text.Substring(3)));
+            comm.SetPortNo(int.Parse(cmbPortList.Text.Substring(3)));
             string model = AppInfo.Model;
             if (model == StringDecoder.Decode(-492250373) || model == StringDecoder.Decode(-492249988))
             {
@@ -1665,7 +1652,7 @@ public sealed class ByteEditor : Form
     private void txbRecvText_Leave(object sender, EventArgs e)
     {
         // Skipped during live display and when nothing was changed.
-        if ((tfRepeat && chkDisplayRx.Checked) || !(textrxstr != txbRecvText.Text))
+        if ((tfRepeat && chkDisplayRx.Checked) || textrxstr == txbRecvText.Text)
         {
             return;
         }
