@@ -554,12 +554,12 @@ public sealed class ByteEditor : Form
                     {
                         return null;
                     }
-                    // Line breaks that LtochStr inserts become separators. The loop has no body:
-                    // the replacement in its iterator runs until IndexOf finds no match after
-                    // position 0.
+                    // Line breaks that LtochStr inserts become separators. The replacement runs
+                    // until IndexOf finds no match after position 0.
                     line = line.Replace(StringDecoder.Decode(-492251070), StringDecoder.Decode(-492251047));
-                    for (; 0 < line.IndexOf(StringDecoder.Decode(-492251055)); line = line.Replace(StringDecoder.Decode(-492251055), StringDecoder.Decode(-492251047)))
+                    while (0 < line.IndexOf(StringDecoder.Decode(-492251055)))
                     {
+                        line = line.Replace(StringDecoder.Decode(-492251055), StringDecoder.Decode(-492251047));
                     }
                     line = line.Trim();
                     string[] tokens = line.Split(' ');
@@ -588,8 +588,9 @@ public sealed class ByteEditor : Form
                         return null;
                     }
                     line = line.Replace(StringDecoder.Decode(-492251070), StringDecoder.Decode(-492251047));
-                    for (; 0 < line.IndexOf(StringDecoder.Decode(-492251055)); line = line.Replace(StringDecoder.Decode(-492251055), StringDecoder.Decode(-492251047)))
+                    while (0 < line.IndexOf(StringDecoder.Decode(-492251055)))
                     {
+                        line = line.Replace(StringDecoder.Decode(-492251055), StringDecoder.Decode(-492251047));
                     }
                     string[] tokens = line.Split(' ');
                     int count = LengthStr(tokens);
