@@ -283,12 +283,12 @@ public sealed class ByteEditor : Form
         cmbTextCodeRx.Items.Add(StringDecoder.Decode(-492250300));
         cmbTextCodeRx.Items.Add(StringDecoder.Decode(-492250463));
         cmbTextCodeRx.SelectedIndex = 0;
-        Font font = new Font(StringDecoder.Decode(-492250494), 9f);
-        cmbTextCodeTx.Font = font;
-        cmbTextCodeRx.Font = font;
-        Font font2 = new Font(StringDecoder.Decode(-492250475), 9f);
-        txbSendData.Font = font2;
-        txbRecvText.Font = font2;
+        Font listFont = new Font(StringDecoder.Decode(-492250494), 9f);
+        cmbTextCodeTx.Font = listFont;
+        cmbTextCodeRx.Font = listFont;
+        Font textFont = new Font(StringDecoder.Decode(-492250475), 9f);
+        txbSendData.Font = textFont;
+        txbRecvText.Font = textFont;
         string model = AppInfo.Model;
         if (model == StringDecoder.Decode(-492250373) || model == StringDecoder.Decode(-492249988))
         {
@@ -367,9 +367,9 @@ public sealed class ByteEditor : Form
             cmbRepCondition.Items.Add(StringDecoder.Decode(-492251118));
             cmbRepCondition.Items.Add(StringDecoder.Decode(-492251028));
             cmbRepCondition.SelectedIndex = 0;
-            cmbRepStart.Font = font;
-            cmbRepStop.Font = font;
-            cmbRepCondition.Font = font;
+            cmbRepStart.Font = listFont;
+            cmbRepStop.Font = listFont;
+            cmbRepCondition.Font = listFont;
         }
         OnOffDisplay();
     }
@@ -1203,10 +1203,10 @@ public sealed class ByteEditor : Form
 
     private void 取扱説明書ToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        string text = Application.StartupPath + StringDecoder.Decode(-492251817);
-        if (File.Exists(text))
+        string manualPath = Application.StartupPath + StringDecoder.Decode(-492251817);
+        if (File.Exists(manualPath))
         {
-            System.Diagnostics.Process.Start(text);
+            System.Diagnostics.Process.Start(manualPath);
         }
         else
         {
