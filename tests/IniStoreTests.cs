@@ -5,16 +5,16 @@ using Xunit;
 
 public class IniStoreTests : IDisposable
 {
-    private readonly string Path = Reflect.Get<string>(new IniStore(), "path");
+    private readonly string iniFile = Reflect.Get<string>(new IniStore(), "path");
 
     public IniStoreTests()
     {
-        File.Delete(Path);
+        File.Delete(iniFile);
     }
 
     public void Dispose()
     {
-        File.Delete(Path);
+        File.Delete(iniFile);
     }
 
     [Fact]
@@ -41,7 +41,7 @@ public class IniStoreTests : IDisposable
     {
         IniStore ini = new IniStore();
         Assert.Equal("d", ini.Read("Settings", "Port", "d"));
-        File.WriteAllLines(Path, new[] { "[Settings]", ";Port=3", "Baud=9600", "[Other]", "Port=4" });
+        File.WriteAllLines(iniFile, new[] { "[Settings]", ";Port=3", "Baud=9600", "[Other]", "Port=4" });
         Assert.Equal("d", ini.Read("Settings", "Port", "d"));
         Assert.Equal("9600", ini.Read("Settings", "Baud", "d"));
         Assert.Equal("d", ini.Read("Missing", "Baud", "d"));
@@ -50,11 +50,11 @@ public class IniStoreTests : IDisposable
     [Fact]
     public void WritingOneKeyKeepsTheOtherKeysAndSections()
     {
-        File.WriteAllLines(Path, new[] { "; comment", "[A]", "x=1", "y=2", "", "[B]", "x=3" });
+        File.WriteAllLines(iniFile, new[] { "; comment", "[A]", "x=1", "y=2", "", "[B]", "x=3" });
         IniStore ini = new IniStore();
         ini.Write("A", "y", "20");
         ini.Write("A", "z", "30");
         ini.Write("C", "x", "40");
-        Assert.Equal(new[] { "; comment", "[A]", "x=1", "y=20", "z=30", "", "[B]", "x=3", "[C]", "x=40" }, File.ReadAllLines(Path));
+        Assert.Equal(new[] { "; comment", "[A]", "x=1", "y=20", "z=30", "", "[B]", "x=3", "[C]", "x=40" }, File.ReadAllLines(iniFile));
     }
 }
